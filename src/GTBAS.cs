@@ -284,6 +284,14 @@ namespace RenteRa
         }
 
 
+        public void Parse_from_Local(string str)
+        {
+            commands = Local_Slots(str, "AT+GTBAS=" + Program.password, commands.Length);
+            UpdateUI(CB_INDEX_GTBAS.SelectedIndex);
+            command_text = string.Join("|", commands);
+            Command_Context = command_text;
+        }
+
         public void Parse_from_Device(string str)
         {
             string[] command_text = new string[10];

@@ -203,6 +203,14 @@ namespace RenteRa
             }
         }
 
+        public void Parse_from_Local(string str)
+        {
+            commands = Local_Slots(str, "AT+GTFSC=" + Program.password, commands.Length);
+            UpdateUI(CB_TABLEID_GTFSC.SelectedIndex);
+            command_text = string.Join("|", commands);
+            Command_Context = command_text;
+        }
+
         public void Parse_from_Device(string str)
         {
             string[] rets = str.Split('\n');

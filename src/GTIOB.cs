@@ -35,6 +35,14 @@ namespace RenteRa
             }
         }
 
+        public void Parse_from_Local(string str)
+        {
+            commands = Local_Slots(str, "AT+GTIOB=" + Program.password, commands.Length);
+            UpdateUI(CB_IOBID_GTIOB.SelectedIndex);
+            command_text = string.Join("|", commands);
+            Command_Context = command_text;
+        }
+
         /// <summary>
         /// 设备返回的字符串解析
         /// </summary>

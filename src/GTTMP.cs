@@ -141,6 +141,14 @@ namespace RenteRa
 			}
 		}
 
+		public void Parse_from_Local(string str)
+		{
+			commands = Local_Slots(str, "AT+GTTMP=" + Program.password, commands.Length);
+			UpdateUI(CB_ALARMID_GTTMP.SelectedIndex);
+			command_text = string.Join("|", commands);
+			Command_Context = command_text;
+		}
+
 		public void Parse_from_Device(string str)
 		{
 			string[] array = str.Split('\n');

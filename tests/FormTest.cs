@@ -1,0 +1,58 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using RenteRa;
+using Tracker_UC;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RenteRa.Tests
+{
+    /// <summary>
+    /// Starts the main form as Program.Main does, for one test.
+    /// </summary>
+    public abstract class FormTest : IDisposable
+    {
+        protected readonly MainForm form;
+
+        protected FormTest()
+        {
+            Program.password = "gv75m";
+            Program.protocol_version = "";
+            Program.fvr_list.Clear();
+            Program.CmdIdx = 0;
+            form = new MainForm();
+            Program.mainform = form;
+            form.Show();
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+        }
+
+        protected static T Get<T>(object owner, string name)
+        {
+            FieldInfo field = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            return (T)field.GetValue(owner);
+        }
+
+        protected string SendBox
+        {
+            get { return Get<TextBox>(form, "TB_SEND").Text.Replace("\r\n", "\n"); }
+        }
+
+        protected string Log
+        {
+            get { return Get<TextBox>(form, "TB_LOG").Text; }
+        }
+
+        /// <summary>Chooses a page in the list, as a click on its name does.</summary>
+        protected T Choose<T>() where T : UC
+        {
+            Get<ListBox>(form, "LB_COMMAND").SelectedItem = typeof(T).Name;
+            return (T)Get<Panel>(form, "PANEL_PAGE").Controls[0];
+        }
+    }
+}
