@@ -108,6 +108,7 @@ namespace RenteRa
 
             if (sender.Equals(CB_INDEX_GTBAS))
             {
+                this.Command_Index = CB_INDEX_GTBAS.SelectedIndex;
                 if (!string.IsNullOrEmpty(commands[CB_INDEX_GTBAS.SelectedIndex]))
                    UpdateUI(CB_INDEX_GTBAS.SelectedIndex);
             }

@@ -48,6 +48,20 @@ namespace RenteRa.Tests
             get { return Get<TextBox>(form, "TB_LOG").Text; }
         }
 
+        /// <summary>
+        /// A device's answer to "AT+GTxxx?": the echo, then a "+GTxxx:" line for each given
+        /// field list.
+        /// </summary>
+        protected static string Answer(string name, params string[] fields)
+        {
+            string answer = "AT+" + name + "?";
+            foreach (string line in fields)
+            {
+                answer += "\n+" + name + ":GV75M,C882A0101," + line;
+            }
+            return answer;
+        }
+
         /// <summary>Chooses a page in the list, as a click on its name does.</summary>
         protected T Choose<T>() where T : UC
         {
