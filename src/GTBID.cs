@@ -696,8 +696,9 @@ namespace RenteRa
 
 		public void Parse_from_Local(string str)
 		{
-			// The extra leading field keeps the indexes here the same as in Parse_from_Device.
-			string[] array = ("Local," + str).Split(new char[]
+			// "LocalCommand," and "AT+GTBID=<password>" take the two leading fields, so the
+			// indexes here are the same as in Parse_from_Device.
+			string[] array = str.Split(new char[]
 			{
 				','
 			});

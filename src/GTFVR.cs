@@ -233,7 +233,9 @@ namespace RenteRa
             "TMA",
             "UFS",
             "IGM",
-            "GDO"});
+            "GDO",
+            "BAS",
+            "BID"});
             this.CHECKLB_COMMAND_GTFVR.Location = new System.Drawing.Point(131, 35);
             this.CHECKLB_COMMAND_GTFVR.MultiColumn = true;
             this.CHECKLB_COMMAND_GTFVR.Name = "CHECKLB_COMMAND_GTFVR";

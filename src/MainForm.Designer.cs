@@ -6,6 +6,8 @@ namespace RenteRa
         private System.Windows.Forms.Panel PANEL_TOP;
         private System.Windows.Forms.Label LB_PASSWORD;
         private System.Windows.Forms.TextBox TB_PASSWORD;
+        private System.Windows.Forms.Button BT_SAVE;
+        private System.Windows.Forms.Button BT_LOAD;
         private System.Windows.Forms.ListBox LB_COMMAND;
         private System.Windows.Forms.Panel PANEL_PAGE;
         private System.Windows.Forms.Panel PANEL_BOTTOM;
@@ -26,6 +28,8 @@ namespace RenteRa
             this.PANEL_TOP = new System.Windows.Forms.Panel();
             this.LB_PASSWORD = new System.Windows.Forms.Label();
             this.TB_PASSWORD = new System.Windows.Forms.TextBox();
+            this.BT_SAVE = new System.Windows.Forms.Button();
+            this.BT_LOAD = new System.Windows.Forms.Button();
             this.LB_COMMAND = new System.Windows.Forms.ListBox();
             this.PANEL_PAGE = new System.Windows.Forms.Panel();
             this.PANEL_BOTTOM = new System.Windows.Forms.Panel();
@@ -39,6 +43,8 @@ namespace RenteRa
             // 
             this.PANEL_TOP.Controls.Add(this.LB_PASSWORD);
             this.PANEL_TOP.Controls.Add(this.TB_PASSWORD);
+            this.PANEL_TOP.Controls.Add(this.BT_SAVE);
+            this.PANEL_TOP.Controls.Add(this.BT_LOAD);
             this.PANEL_TOP.Dock = System.Windows.Forms.DockStyle.Top;
             this.PANEL_TOP.Name = "PANEL_TOP";
             this.PANEL_TOP.Size = new System.Drawing.Size(1100, 70);
@@ -46,16 +52,32 @@ namespace RenteRa
             // LB_PASSWORD
             // 
             this.LB_PASSWORD.AutoSize = true;
-            this.LB_PASSWORD.Location = new System.Drawing.Point(12, 15);
+            this.LB_PASSWORD.Location = new System.Drawing.Point(290, 15);
             this.LB_PASSWORD.Name = "LB_PASSWORD";
             this.LB_PASSWORD.Text = "Password:";
             // 
             // TB_PASSWORD
             // 
-            this.TB_PASSWORD.Location = new System.Drawing.Point(100, 12);
+            this.TB_PASSWORD.Location = new System.Drawing.Point(370, 12);
             this.TB_PASSWORD.Name = "TB_PASSWORD";
             this.TB_PASSWORD.Size = new System.Drawing.Size(100, 22);
             this.TB_PASSWORD.TextChanged += new System.EventHandler(this.TB_PASSWORD_TextChanged);
+            // 
+            // BT_SAVE
+            // 
+            this.BT_SAVE.Location = new System.Drawing.Point(750, 10);
+            this.BT_SAVE.Name = "BT_SAVE";
+            this.BT_SAVE.Size = new System.Drawing.Size(80, 26);
+            this.BT_SAVE.Text = "Save";
+            this.BT_SAVE.Click += new System.EventHandler(this.BT_SAVE_Click);
+            // 
+            // BT_LOAD
+            // 
+            this.BT_LOAD.Location = new System.Drawing.Point(840, 10);
+            this.BT_LOAD.Name = "BT_LOAD";
+            this.BT_LOAD.Size = new System.Drawing.Size(80, 26);
+            this.BT_LOAD.Text = "Load";
+            this.BT_LOAD.Click += new System.EventHandler(this.BT_LOAD_Click);
             // 
             // LB_COMMAND
             // 

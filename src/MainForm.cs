@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 using Tracker_UC;
 
@@ -71,6 +72,75 @@ namespace RenteRa
                     start += lines[i].Length + Environment.NewLine.Length;
                 }
                 TB_SEND.Select(start, lines[index].Length);
+            }
+        }
+
+        private void BT_SAVE_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = "Configuration (*.txt)|*.txt|All files (*.*)|*.*";
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    Save_Configuration(dialog.FileName);
+                }
+            }
+        }
+
+        private void BT_LOAD_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = "Configuration (*.txt)|*.txt|All files (*.*)|*.*";
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    Load_Configuration(dialog.FileName);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes GTFVR's command, then the command of each page ticked on GTFVR, a line each.
+        /// </summary>
+        public void Save_Configuration(string path)
+        {
+            List<string> lines = new List<string>();
+            lines.Add(GetPage("GTFVR").Command_Context);
+            foreach (string name in Program.fvr_list)
+            {
+                if (Array.IndexOf(PageNames, name) >= 0)
+                {
+                    lines.Add(GetPage(name).Command_Context);
+                }
+            }
+            File.WriteAllLines(path, lines);
+            Log("Saved " + path);
+        }
+
+        /// <summary>
+        /// Hands each line of a saved configuration to the page named between "AT+" and "=".
+        /// </summary>
+        public void Load_Configuration(string path)
+        {
+            foreach (string line in File.ReadAllLines(path))
+            {
+                try
+                {
+                    int start = line.IndexOf("AT+") + 3;
+                    string name = line.Substring(start, line.IndexOf('=') - start);
+                    if (GetPage(name).ParseCmd("LocalCommand," + line))
+                    {
+                        Log("Loaded " + name);
+                    }
+                    else
+                    {
+                        Log(name + " not loaded");
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Throw_ParseException(ex.Message);
+                }
             }
         }
 

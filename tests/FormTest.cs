@@ -14,9 +14,15 @@ namespace RenteRa.Tests
     /// </summary>
     public abstract class FormTest : IDisposable
     {
-        protected readonly MainForm form;
+        protected MainForm form;
 
         protected FormTest()
+        {
+            Start();
+        }
+
+        /// <summary>A fresh start of the program, as Program.Main makes it.</summary>
+        protected void Start()
         {
             Program.password = "gv75m";
             Program.protocol_version = "";
