@@ -330,6 +330,8 @@ namespace RenteRa
 
             // Only the currently selected slot is loaded back into the controls.
             UpdateUI(CB_INDEX_GTBAS.SelectedIndex);
+            this.command_text = string.Join("|", commands);
+            Command_Context = this.command_text;
         }
     }
 }

@@ -174,7 +174,8 @@ namespace RenteRa
             }
             if (NUD_NODENUMBER_GTFSC.Value != 0)
             {
-                for (int i = 0; i < NUD_NODENUMBER_GTFSC.Value; i++)
+                // Reads the stored count of pairs: a count of 1 shows as 2 but has only one pair.
+                for (int i = 0; i < int.Parse(tmp[7]); i++)
                 {
                     list_value[i].Value = decimal.Parse(tmp[8 + i * 2]);
                     list_percentage[i].Value = decimal.Parse(tmp[9 + i * 2]);
@@ -253,6 +254,8 @@ namespace RenteRa
                     );
             }
             UpdateUI(CB_TABLEID_GTFSC.SelectedIndex);
+            command_text = string.Join("|", commands);
+            Command_Context = command_text;
         }
     }
 }

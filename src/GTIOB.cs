@@ -86,6 +86,8 @@ namespace RenteRa
             }
 
             UpdateUI(this.CB_IOBID_GTIOB.SelectedIndex);
+            command_text = string.Join("|", commands);
+            Command_Context = command_text;
         }
 
         string[] commands = new string[4];

@@ -166,6 +166,8 @@ namespace RenteRa
 				commands[j] = string.Format("AT+GTTMP={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$", Program.password, array[2 + 21 * j], array[3 + 21 * j], array[4 + 21 * j], "", "", array[7 + 21 * j], array[8 + 21 * j], "", "", array[11 + 21 * j], array[12 + 21 * j], "", "", array[15 + 21 * j], array[16 + 21 * j], array[17 + 21 * j], array[18 + 21 * j], "", "", "", "");
 			}
 			UpdateUI(CB_ALARMID_GTTMP.SelectedIndex);
+			command_text = string.Join("|", commands);
+			Command_Context = command_text;
 		}
 	}
 }

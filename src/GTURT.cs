@@ -648,7 +648,7 @@ namespace RenteRa
             CB_FORMAT_GTURT.SelectedIndex = 0;
   
             //取得指令格式化字串
-            CB_WORKINGMODE_GTURT.SelectedIndex = 0;
+            CommandTextChanged(CB_WORKINGMODE_GTURT, EventArgs.Empty);
 
              // Sets the starting command text from the default selections.
              Command_Context = GetCommandText();

@@ -70,6 +70,9 @@ namespace RenteRa.Tests
             Assert.Equal(2, page.CB_OUTPUTSTATUS.SelectedIndex);
             Assert.Equal(7, page.NUD_DURATION_GTBAS.Value);
             Assert.Equal(8, page.NUD_TOGGLETIMES_GTBAS.Value);
+
+            Assert.True(page.ParseCmd(Answer("GTBAS", slots.Select(s => s.Replace("dev", "tag")).ToArray())));
+            Assert.Contains(",3,8,0,tag3,", SendBox);
         }
 
         [Fact]
@@ -104,6 +107,18 @@ namespace RenteRa.Tests
             Assert.Equal(10, page.NUD_PERCENTAGE1_GTFSC.Value);
             Assert.Equal(23, page.NUD_PERCENTAGE2_GTFSC.Value);
             Assert.Equal(30, page.NUD_PERCENTAGE3_GTFSC.Value);
+
+            tables[3] = ",3,6,1,3000,,0,,,,,,,,";
+            Assert.True(page.ParseCmd(Answer("GTFSC", tables)));
+            tables[0] = tables[0].Replace(",6,1,0,", ",6,0,0,");
+            Assert.True(page.ParseCmd(Answer("GTFSC", tables)));
+            Assert.Contains("gv75m,,0,6,0,0,", SendBox);
+
+            tables[3] = ",3,6,1,3000,,1,7,70,,,,,,,,";
+            Assert.True(page.ParseCmd(Answer("GTFSC", tables)));
+            Assert.Equal(2, page.NUD_NODENUMBER_GTFSC.Value);
+            Assert.Equal(7, page.NUD_VALUE1_GTFSC.Value);
+            Assert.Equal(70, page.NUD_PERCENTAGE1_GTFSC.Value);
         }
 
         [Fact]
@@ -137,6 +152,9 @@ namespace RenteRa.Tests
             Assert.Equal(2, page.CB_OUTPUTSTATUS.SelectedIndex);
             Assert.Equal(12, page.NUD_DURATION_GTIOB.Value);
             Assert.Equal(2, page.NUD_TOGGLETIMES_GTIOB.Value);
+
+            Assert.True(page.ParseCmd(Answer("GTIOB", "0,0008" + rules.Substring(6))));
+            Assert.Contains("gv75m,0,0008,", SendBox);
         }
 
         [Fact]
@@ -174,6 +192,9 @@ namespace RenteRa.Tests
             Assert.Equal(33, page.NUD_DURATION_GTTMP.Value);
             Assert.Equal(7, page.NUD_TOGGLETIMES_GTTMP.Value);
             Assert.Equal(lines.Length, SendBox.Split('\n').Length);
+
+            Assert.True(page.ParseCmd(Answer("GTTMP", alarms.Replace(",S0,", ",Z0,"))));
+            Assert.Contains(",Z0,", SendBox);
         }
 
         [Fact]
