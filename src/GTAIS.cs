@@ -679,7 +679,7 @@ namespace RenteRa
                 NUD_DURATION_GTAIS.Value = decimal.Parse(v[10]);
                 NUD_TOGGLETIMES_GTAIS.Value = decimal.Parse(v[11]);
                 // Any value other than "1" clears the box.
-                CHECK_SYNCFRI_GTAIS.Checked = v[12].Equals("1") ? true : false;
+                CHECK_SYNCFRI_GTAIS.Checked = v[12].Equals("1");
                 NUD_FUELDEBOUNCE_GTAIS.Value = decimal.Parse(v[13]);
                 NUD_FUELDELAY_GTAIS.Value = decimal.Parse(v[14]);
                 NUD_FUELALARM_GTAIS.Value = decimal.Parse(v[15]);

@@ -90,7 +90,7 @@ namespace RenteRa
             {
                 // ItemCheck fires before the list changes its own checked state, so NewValue is
                 // the only reliable source for the new bit. Item index i maps to bit i.
-                ItemCheckEventArgs ee = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs ee = (ItemCheckEventArgs)e;
                 if (ee.NewValue == CheckState.Checked)
                     composition_mask |= (byte)(1 << ee.Index);
                 else
@@ -98,7 +98,7 @@ namespace RenteRa
             }
             else if (sender.Equals(CHECKLB_EVENT_GTCFG))
             {
-                ItemCheckEventArgs ee = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs ee = (ItemCheckEventArgs)e;
                 if (ee.NewValue == CheckState.Checked)
                     event_mask |= (uint)(1 << ee.Index);
                 else
@@ -106,7 +106,7 @@ namespace RenteRa
             }
             else if (sender.Equals(CHECKLB_GSM_GTCFG))
             {
-                ItemCheckEventArgs ee = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs ee = (ItemCheckEventArgs)e;
                 if (ee.NewValue == CheckState.Checked)
                     gsm_mask |= (ushort)(1 << ee.Index);
                 else
@@ -114,7 +114,7 @@ namespace RenteRa
             }
             else if (sender.Equals(CHECKLB_INFEXPAND_GTCFG))
             {
-                ItemCheckEventArgs ee = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs ee = (ItemCheckEventArgs)e;
                 if (ee.NewValue == CheckState.Checked)
                     inf_mask |= (ushort)(1 << ee.Index);
                 else
@@ -122,7 +122,7 @@ namespace RenteRa
             }
             else if (sender.Equals(CHECKLB_IGS))
             {
-                ItemCheckEventArgs ee = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs ee = (ItemCheckEventArgs)e;
                 if (ee.NewValue == CheckState.Checked)
                     igs_mask |= (byte)(1 << ee.Index);
                 else
@@ -271,7 +271,7 @@ namespace RenteRa
                 TB_NEWPASSWORD_GTCFG.Text = data[2];
                 TB_DEVICENAME_GTCFG.Text = data[3];
                 // Only the exact text "1" counts as checked. Anything else clears the box.
-                CHECK_ODOENABLE_GTCFG.Checked = data[4].Equals("1") ? true : false;
+                CHECK_ODOENABLE_GTCFG.Checked = data[4].Equals("1");
                 NUD_ODOINIMILEAGE_GTCFG.Text = data[5];
                 
                 // composition_mask
@@ -312,8 +312,8 @@ namespace RenteRa
                         CHECKLB_EVENT_GTCFG.SetItemChecked(i, false);
                     mask <<= 1;
                 }
-                CHECK_LEDON_GTCFG.Checked = data[13].Equals("1") ? true : false;
-                CHECK_INFOREPORTENABLE_GTCFG.Checked = data[14].Equals("1") ? true : false;
+                CHECK_LEDON_GTCFG.Checked = data[13].Equals("1");
+                CHECK_INFOREPORTENABLE_GTCFG.Checked = data[14].Equals("1");
                 NUD_INFOREPORTINTERVAL_GTCFG.Value = decimal.Parse(data[15]);
                 locationrequest_mask = Convert.ToByte(data[16], 16);
                 // A reply whose high nibble is above 2 has no matching item, so setting the index

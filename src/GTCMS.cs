@@ -570,11 +570,11 @@ namespace RenteRa
                     // ItemCheck fires before the item's state changes, so the mask follows
                     // NewValue rather than the list's current state. The item index is the bit:
                     // Photo Time is bit 0, Camera ID is bit 1.
-                    attribute_mask |= (byte)(1 << (int)ev.Index);
+                    attribute_mask |= (byte)(1 << ev.Index);
                 }
                 else
                 {
-                    attribute_mask &= (byte)~(1 << (int)ev.Index);
+                    attribute_mask &= (byte)~(1 << ev.Index);
                 }
             }
             Command_Context = GetCommandText();
@@ -582,18 +582,16 @@ namespace RenteRa
 
         private string GetCommandText()
         {
-            string str_Command;
             // Resolution goes out as index + 1 (index 2 gives "3: 640*480"). Input and output IDs
             // go out as their item text, because the input list holds "0", "1" and "6". The mask
             // is written as four hex digits (0x03 gives "0003"). Four empty fields come before the
             // fixed FFFF$ tail.
-            str_Command = string.Format("AT+GTCMS={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},FFFF$", 
+            return string.Format("AT+GTCMS={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},FFFF$", 
                 Program.password, CB_CAMERAID_GTCMS.SelectedIndex, NUD_NUMBER_GTCMS.Value, NUD_INTERVAL_GTCMS.Value,
                 NUD_PHOTORATIO_GTCMS.Value, CB_PHOTORESOLUTION_GTCMS.SelectedIndex + 1, CB_INPUTID.Text, attribute_mask.ToString("X4"),
                 CB_SERVERTYPE_GTCMS.SelectedIndex, CHECK_EHDSUPPORT_GTCMS.Checked ? 1 : 0, CB_OUTPUTID_GTCMS.Text, CB_OUTPUTSTATUS.SelectedIndex,
                 NUD_DURATION_GTCMS.Value, NUD_TOGGLETIMES_GTCMS.Value, "", "", "", ""
                 );
-            return str_Command;
         }
 
         public override bool ParseCmd(string str)
@@ -633,7 +631,7 @@ namespace RenteRa
                 }
                 CB_SERVERTYPE_GTCMS.SelectedIndex = int.Parse(strs[9]);
                 // Only an exact "1" counts as enabled.
-                CHECK_EHDSUPPORT_GTCMS.Checked = strs[10].Equals("1") ? true : false;
+                CHECK_EHDSUPPORT_GTCMS.Checked = strs[10].Equals("1");
                 CB_OUTPUTID_GTCMS.Text = strs[11];
                 CB_OUTPUTSTATUS.SelectedIndex = int.Parse(strs[12]);
                 NUD_DURATION_GTCMS.Value = decimal.Parse(strs[13]);

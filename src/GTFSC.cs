@@ -161,7 +161,7 @@ namespace RenteRa
 
             // Picks the item whose text begins with the stored code, e.g. "2" selects "2: DUT-E".
             CB_SENSORTYPE_GTFSC.SelectedItem = CB_SENSORTYPE_GTFSC.Items.Cast<string>().FirstOrDefault(item => item.StartsWith(tmp[3]));
-            CHECK_ENABLE_GTFSC.Checked = tmp[4].Equals("1") ? true : false;
+            CHECK_ENABLE_GTFSC.Checked = tmp[4].Equals("1");
             NUD_MAXTANK_GTFSC.Value = decimal.Parse(tmp[5]);
             NUD_NODENUMBER_GTFSC.Value = decimal.Parse(tmp[7]);
 

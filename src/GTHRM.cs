@@ -31,15 +31,15 @@ namespace RenteRa
             this.CHECK_INFORMATIONALL_GTHRM.CheckedChanged += new System.EventHandler(this.CommandTextChanged);
             this.CHECK_RESPONSEALL_GTHRM.CheckedChanged += new System.EventHandler(this.CommandTextChanged);
             this.CHECK_CANALL_GTHRM.CheckedChanged += new System.EventHandler(this.CommandTextChanged);
-            this.CHECKLB_ACK_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged); ;
-            this.CHECKLB_CRD_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged); ;
-            this.CHECKLB_DAT_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged); ;
-            this.CHECKLB_EVENT_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged); ;
-            this.CHECKLB_EXPAND_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged); ;
-            this.CHECKLB_HBD_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged); ;
-            this.CHECKLB_INFORMATION_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged); ;
-            this.CHECKLB_RESPONSE_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged); ;
-            this.CHECKLB_CAN_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged); ;
+            this.CHECKLB_ACK_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged);
+            this.CHECKLB_CRD_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged);
+            this.CHECKLB_DAT_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged);
+            this.CHECKLB_EVENT_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged);
+            this.CHECKLB_EXPAND_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged);
+            this.CHECKLB_HBD_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged);
+            this.CHECKLB_INFORMATION_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged);
+            this.CHECKLB_RESPONSE_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged);
+            this.CHECKLB_CAN_GTHRM.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged);
 
             // 0x7F ticks ACK items 0 to 6 and leaves item 7 unticked.
             ack_mask = 0x7F;

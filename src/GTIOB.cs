@@ -29,7 +29,7 @@ namespace RenteRa
             }
             catch (Exception ex)
             {
-                // Any parse failure is reported and reported as false, not rethrown.
+                // Any parse failure is reported and returns false, not rethrown.
                 Program.mainform.Throw_ParseException(ex.Message);
                 return false;
             }
@@ -165,7 +165,7 @@ namespace RenteRa
                 }
                 else
                 {
-                    input_masK &= (ushort)~((ushort)(1 << ice.Index));
+                    input_masK &= (ushort)~(1 << ice.Index);
                 }
             }
             else if (sender.Equals(this.CHECKLB_TRIGGERMASK_GTIOB))
@@ -177,7 +177,7 @@ namespace RenteRa
                 }
                 else
                 {
-                    trigger_mask &= (ushort)~((ushort)(1 << ice.Index));
+                    trigger_mask &= (ushort)~(1 << ice.Index);
                 }
             }
 

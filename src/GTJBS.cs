@@ -124,12 +124,12 @@ namespace RenteRa
                 this.NUD_SIRENON_GTJBS.Value,
                 this.NUD_SIRENOFF_GTJBS.Value,
                 this.NUD_FUELCUTOFF_GTJBS.Value,
-                this.CHECK_SPEED_GTJBS.Checked == true ? 1 : 0,
+                this.CHECK_SPEED_GTJBS.Checked ? 1 : 0,
                 this.NUD_SPEEDLIMIT_GTJBS.Value,
                 this.CB_OUTPUT1INITSTATE_GTJBS.SelectedIndex,
                 this.CB_MOTIONSENSOR_GTJBS.SelectedIndex,
                 this.NUD_GPSFIXFAILURETIIMEOUT_GTJBS.Value,
-                this.CHECK_SIRENENABLE_GTJBS.Checked == true ? 1 : 0,
+                this.CHECK_SIRENENABLE_GTJBS.Checked ? 1 : 0,
                 "",
                 "",
                 ""
@@ -162,12 +162,12 @@ namespace RenteRa
                 this.NUD_FUELCUTOFF_GTJBS.Value = Decimal.Parse(tmpArray[6]);
                 // Anything other than exactly "1", including "01" or " 1", leaves the box
                 // unchecked.
-                this.CHECK_SPEED_GTJBS.Checked = tmpArray[7].Equals("1") == true ? true : false;
+                this.CHECK_SPEED_GTJBS.Checked = tmpArray[7].Equals("1");
                 this.NUD_SPEEDLIMIT_GTJBS.Value = Decimal.Parse(tmpArray[8]);
                 this.CB_OUTPUT1INITSTATE_GTJBS.SelectedIndex = Int32.Parse(tmpArray[9]);
                 this.CB_MOTIONSENSOR_GTJBS.SelectedIndex = Int32.Parse(tmpArray[10]);
                 this.NUD_GPSFIXFAILURETIIMEOUT_GTJBS.Value = Decimal.Parse(tmpArray[11]);
-                this.CHECK_SIRENENABLE_GTJBS.Checked = tmpArray[12].Equals("1") == true ? true : false;
+                this.CHECK_SIRENENABLE_GTJBS.Checked = tmpArray[12].Equals("1");
                 return true;
             }
             catch (Exception ex)

@@ -220,22 +220,22 @@ namespace RenteRa
                     // set bit 0. The split keeps indices 64 and up in the second word.
                     if (x.Index < 64)
                     {
-                        configuration_low_mask |= (ulong)(1) << (int)(x.Index);
+                        configuration_low_mask |= 1UL << x.Index;
                     }
                     else
                     {
-                        configuration_high_mask |= (ulong)(1) << (int)(x.Index - 64);
+                        configuration_high_mask |= 1UL << (x.Index - 64);
                     }
                 }
                 else
                 {
                     if (x.Index < 64)
                     {
-                        configuration_low_mask &= ~((ulong)(1) << (int)(x.Index));
+                        configuration_low_mask &= ~(1UL << x.Index);
                     }
                     else
                     {
-                        configuration_high_mask &= ~((ulong)(1) << (int)(x.Index - 64));
+                        configuration_high_mask &= ~(1UL << (x.Index - 64));
                     }
                 }
 
@@ -250,9 +250,7 @@ namespace RenteRa
 
         string GetCommandText()
         {
-            string sub_command = "";
-            string[] main_command = CB_SUBCOMMAND_GTRTO.Text.Split(':');
-            sub_command = main_command[0];
+            string sub_command = CB_SUBCOMMAND_GTRTO.Text.Split(':')[0];
             // Subcommand 1C with ATI bit 0 and output direction 0 gives
             // "AT+GTRTO=<password>,1C,00000001,0,,,,FFFF$".
             return string.Format("AT+GTRTO={0},{1},{2},{3},{4},{5},{6},FFFF$",

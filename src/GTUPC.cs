@@ -43,7 +43,7 @@ namespace RenteRa
         {
             if (sender.Equals(CHECKLB_MASK))
             {
-                ItemCheckEventArgs ice = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs ice = (ItemCheckEventArgs)e;
                 if (ice.NewValue == CheckState.Checked)
                 {
                     // ItemCheck fires before the item's state changes, so NewValue is used. Bit i
@@ -64,7 +64,7 @@ namespace RenteRa
         {
             // The fixed 0, the empty fields and FFFF hold their positions so the device reads each
             // setting from the right field.
-            return "AT+" + "GTUPC" + "=" + Program.password + "," +
+            return "AT+GTUPC=" + Program.password + "," +
                 this.CB_MAXRETRY_GTUPC.SelectedIndex + "," +
                 this.NUD_DOWNLOADTIMEOUT_GTUPC.Value + "," +
                 0 + "," +
@@ -77,7 +77,7 @@ namespace RenteRa
                 this.TB_IDENTIFIER.Text + "," +
                 "" + "," +
                 mask.ToString("X2") + "," +
-                "FFFF" + "$";
+                "FFFF$";
         }
 
         public override bool ParseCmd(string str)
@@ -90,7 +90,7 @@ namespace RenteRa
 
                 this.CB_MAXRETRY_GTUPC.SelectedIndex = int.Parse(resp[2]);
                 this.NUD_DOWNLOADTIMEOUT_GTUPC.Value = decimal.Parse(resp[3]);
-                this.CHECK_REPORTENABLE_GTUPC.Checked = resp[5].Equals("1") ? true : false;
+                this.CHECK_REPORTENABLE_GTUPC.Checked = resp[5].Equals("1");
                 this.NUD_UPDATEINTERVAL_GTUPC.Value = decimal.Parse(resp[6]);
                 this.TB_DOWNLOADURL_GTUPC.Text = resp[7];
                 this.CB_MODE_GTUPC.SelectedIndex = int.Parse(resp[8]);
