@@ -82,26 +82,24 @@ namespace RenteRa
 
 		public override bool ParseCmd(string str)
 		{
-			bool result;
 			try
 			{
 				// Only the three thresholds are read back, and values assigned before a failing
 				// field stay changed.
-				string[] array = str.Split(new char[]
+				string[] fields = str.Split(new char[]
 				{
 					','
 				});
-				this.NUD_BRAKE_GTASC.Value = decimal.Parse(array[2]);
-				this.NUD_DELTASPEED_GTASC.Value = decimal.Parse(array[3]);
-				this.NUD_DELTAHEAD_GTASC.Value = decimal.Parse(array[4]);
-				result = true;
+				this.NUD_BRAKE_GTASC.Value = decimal.Parse(fields[2]);
+				this.NUD_DELTASPEED_GTASC.Value = decimal.Parse(fields[3]);
+				this.NUD_DELTAHEAD_GTASC.Value = decimal.Parse(fields[4]);
+				return true;
 			}
 			catch (Exception ex)
 			{
 				Program.mainform.Throw_ParseException(ex.Message);
-				result = false;
+				return false;
 			}
-			return result;
 		}
 
 		protected override void Dispose(bool disposing)

@@ -295,7 +295,7 @@ namespace RenteRa
 
         public void Parse_from_Device(string str)
         {
-            string[] command_text = new string[10];
+            string[] slot_lines = new string[10];
             string[] strs = str.Split('\n');
             for (int i = 0; i < strs.Length; i++)
             {
@@ -305,7 +305,7 @@ namespace RenteRa
                     // throws, and ParseCmd turns that into false.
                     for (int k = 0; k < 10; k++)
                     {
-                        command_text[k] = strs[i + k + 1];
+                        slot_lines[k] = strs[i + k + 1];
                     }
                     break;
                 }
@@ -313,7 +313,7 @@ namespace RenteRa
 
             for (int i = 0; i < 10; i++)
             {
-                strs = command_text[i].Split(',');
+                strs = slot_lines[i].Split(',');
                 // Device reply lines have one extra leading field, so the index is at 2 and the
                 // type at 3. Each field moves down one place, and the first field is replaced by
                 // Program.password.
@@ -330,8 +330,8 @@ namespace RenteRa
 
             // Only the currently selected slot is loaded back into the controls.
             UpdateUI(CB_INDEX_GTBAS.SelectedIndex);
-            this.command_text = string.Join("|", commands);
-            Command_Context = this.command_text;
+            command_text = string.Join("|", commands);
+            Command_Context = command_text;
         }
     }
 }

@@ -511,8 +511,8 @@ namespace RenteRa
 			this.CHECK_ENABLE_GTBID.CheckedChanged += new EventHandler(this.CommandTextChanged);
 			this.CHECKLB_MASK_GTBID.ItemCheck += new ItemCheckEventHandler(this.CommandTextChanged);
 			this.CB_OUTPUTSTATUS.SelectedIndexChanged += new EventHandler(this.CommandTextChanged);
-			int num = 10;
-			int num2 = 10;
+			int x = 10;
+			int y = 10;
 			for (int i = 0; i < 300; i++)
 			{
 				// Three columns at x = 10, 240 and 470, each box 70 px right of its label and 5 px
@@ -522,59 +522,59 @@ namespace RenteRa
 					Label label = new Label();
 					label.Text = "MAC" + (i + 1) + ":";
 					label.Size = new Size(65, 14);
-					label.Location = new Point(num, num2);
+					label.Location = new Point(x, y);
 					this.panel2.Controls.Add(label);
-					num += 70;
-					num2 -= 5;
+					x += 70;
+					y -= 5;
 					TextBox textBox = new TextBox();
 					textBox.MaxLength = 12;
 					textBox.Size = new Size(150, 22);
-					textBox.Location = new Point(num, num2);
+					textBox.Location = new Point(x, y);
 					this.panel2.Controls.Add(textBox);
 					this.list_box.Add(textBox);
-					num = 240;
-					num2 += 5;
+					x = 240;
+					y += 5;
 				}
 				else if (i % 3 == 1)
 				{
-					Label label2 = new Label();
-					label2.Text = "MAC" + (i + 1) + ":";
-					label2.Size = new Size(65, 14);
-					label2.Location = new Point(num, num2);
-					this.panel2.Controls.Add(label2);
-					num += 70;
-					num2 -= 5;
-					TextBox textBox2 = new TextBox();
-					textBox2.MaxLength = 12;
-					textBox2.Size = new Size(150, 22);
-					textBox2.Location = new Point(num, num2);
-					this.panel2.Controls.Add(textBox2);
-					this.list_box.Add(textBox2);
-					num = 470;
-					num2 += 5;
+					Label label = new Label();
+					label.Text = "MAC" + (i + 1) + ":";
+					label.Size = new Size(65, 14);
+					label.Location = new Point(x, y);
+					this.panel2.Controls.Add(label);
+					x += 70;
+					y -= 5;
+					TextBox textBox = new TextBox();
+					textBox.MaxLength = 12;
+					textBox.Size = new Size(150, 22);
+					textBox.Location = new Point(x, y);
+					this.panel2.Controls.Add(textBox);
+					this.list_box.Add(textBox);
+					x = 470;
+					y += 5;
 				}
 				else
 				{
-					Label label3 = new Label();
-					label3.Text = "MAC" + (i + 1) + ":";
-					label3.Size = new Size(65, 14);
-					label3.Location = new Point(num, num2);
-					this.panel2.Controls.Add(label3);
-					num += 70;
-					num2 -= 5;
-					TextBox textBox3 = new TextBox();
-					textBox3.MaxLength = 12;
-					textBox3.Size = new Size(150, 22);
-					textBox3.Location = new Point(num, num2);
-					this.panel2.Controls.Add(textBox3);
-					this.list_box.Add(textBox3);
-					num = 10;
-					num2 += 35;
+					Label label = new Label();
+					label.Text = "MAC" + (i + 1) + ":";
+					label.Size = new Size(65, 14);
+					label.Location = new Point(x, y);
+					this.panel2.Controls.Add(label);
+					x += 70;
+					y -= 5;
+					TextBox textBox = new TextBox();
+					textBox.MaxLength = 12;
+					textBox.Size = new Size(150, 22);
+					textBox.Location = new Point(x, y);
+					this.panel2.Controls.Add(textBox);
+					this.list_box.Add(textBox);
+					x = 10;
+					y += 35;
 				}
 			}
-			foreach (TextBox current in this.list_box)
+			foreach (TextBox box in this.list_box)
 			{
-				current.TextChanged += new EventHandler(this.CommandTextChanged);
+				box.TextChanged += new EventHandler(this.CommandTextChanged);
 			}
 			this.CB_OUTPUTSTATUS.SelectedIndex = 0;
 			this.CB_MODE_GTBID.SelectedIndex = 0;
@@ -615,13 +615,12 @@ namespace RenteRa
 				}
 				else if (itemCheckEventArgs.Index == 0)
 				{
-					// 65533 is 0xFFFD and clears only bit 0x0002. 65527 below is 0xFFF7 and clears
-					// only bit 0x0008.
-					this.mask &= 65533;
+					// 0xFFFD clears only bit 0x0002, and 0xFFF7 below clears only bit 0x0008.
+					this.mask &= 0xFFFD;
 				}
 				else
 				{
-					this.mask &= 65527;
+					this.mask &= 0xFFF7;
 				}
 			}
 			base.Command_Context = this.GetCommandText();
@@ -629,16 +628,16 @@ namespace RenteRa
 
 		private string GetCommandText()
 		{
-			string text = string.Empty;
+			string macs = string.Empty;
 			// Start and End are 1-based and list_box holds 300 boxes. If Start is greater than
 			// End, the MAC field is sent empty.
 			for (int i = (int)this.NUD_START_GTBID.Value; i <= (int)this.NUD_END_GTBID.Value; i++)
 			{
-				text = text + this.list_box[i - 1].Text + ",";
+				macs = macs + this.list_box[i - 1].Text + ",";
 			}
-			if (text.EndsWith(","))
+			if (macs.EndsWith(","))
 			{
-				text = text.Substring(0, text.Length - 1);
+				macs = macs.Substring(0, macs.Length - 1);
 			}
 			// Each MAC is its own comma-separated field, so the total field count grows with End -
 			// Start + 1.
@@ -653,7 +652,7 @@ namespace RenteRa
 				"",
 				this.NUD_START_GTBID.Value,
 				this.NUD_END_GTBID.Value,
-				text,
+				macs,
 				this.CB_PUSH_GTBID.SelectedIndex,
 				this.CB_MODE_GTBID.SelectedIndex,
 				this.NUD_INTERVAL_GTBID.Value,
@@ -671,7 +670,6 @@ namespace RenteRa
 
 		public override bool ParseCmd(string ret)
 		{
-			bool result;
 			try
 			{
 				// Saved commands carry the "LocalCommand," prefix, and any other text is treated
@@ -684,68 +682,67 @@ namespace RenteRa
 				{
 					this.Parse_from_Device(ret);
 				}
-				result = true;
+				return true;
 			}
 			catch (Exception ex)
 			{
 				Program.mainform.Throw_ParseException(ex.Message);
-				result = false;
+				return false;
 			}
-			return result;
 		}
 
 		public void Parse_from_Local(string str)
 		{
 			// "LocalCommand," and "AT+GTBID=<password>" take the two leading fields, so the
 			// indexes here are the same as in Parse_from_Device.
-			string[] array = str.Split(new char[]
+			string[] fields = str.Split(new char[]
 			{
 				','
 			});
-			this.CHECK_ENABLE_GTBID.Checked = array[3].Equals("1");
-			this.mask = Convert.ToUInt16(array[5], 16);
+			this.CHECK_ENABLE_GTBID.Checked = fields[3].Equals("1");
+			this.mask = Convert.ToUInt16(fields[5], 16);
 			this.CHECKLB_MASK_GTBID.SetItemChecked(0, (this.mask & 2) == 2);
 			this.CHECKLB_MASK_GTBID.SetItemChecked(1, (this.mask & 8) == 8);
-			this.NUD_LOWVOL_GTBID.Value = decimal.Parse(array[6]);
+			this.NUD_LOWVOL_GTBID.Value = decimal.Parse(fields[6]);
 			// Start and End must be set before the MAC loop, because the loop reads its bounds
 			// from these controls. A value outside 1..300 throws and is caught in ParseCmd.
-			this.NUD_START_GTBID.Value = decimal.Parse(array[8]);
-			this.NUD_END_GTBID.Value = decimal.Parse(array[9]);
-			int num = 0;
+			this.NUD_START_GTBID.Value = decimal.Parse(fields[8]);
+			this.NUD_END_GTBID.Value = decimal.Parse(fields[9]);
+			int mac_count = 0;
 			for (int i = (int)this.NUD_START_GTBID.Value; i <= (int)this.NUD_END_GTBID.Value; i++)
 			{
-				this.list_box[i - 1].Text = array[10 + num];
-				num++;
+				this.list_box[i - 1].Text = fields[10 + mac_count];
+				mac_count++;
 			}
-			// num is the count of MAC fields just read, so later fields shift by it. With Start 2
-			// and End 4, push is at index 13.
-			this.CB_PUSH_GTBID.SelectedIndex = int.Parse(array[10 + num]);
-			this.CB_MODE_GTBID.SelectedIndex = int.Parse(array[11 + num]);
-			this.NUD_INTERVAL_GTBID.Value = decimal.Parse(array[12 + num]);
-			this.CB_OUTPUTID_GTBID.Text = array[16 + num];
-			this.CB_OUTPUTSTATUS.SelectedIndex = int.Parse(array[17 + num]);
-			this.NUD_DURATION_GTBID.Value = decimal.Parse(array[18 + num]);
-			this.NUD_TOGGLETIMES_GTBID.Value = decimal.Parse(array[19 + num]);
+			// mac_count is the count of MAC fields just read, so later fields shift by it. With
+			// Start 2 and End 4, push is at index 13.
+			this.CB_PUSH_GTBID.SelectedIndex = int.Parse(fields[10 + mac_count]);
+			this.CB_MODE_GTBID.SelectedIndex = int.Parse(fields[11 + mac_count]);
+			this.NUD_INTERVAL_GTBID.Value = decimal.Parse(fields[12 + mac_count]);
+			this.CB_OUTPUTID_GTBID.Text = fields[16 + mac_count];
+			this.CB_OUTPUTSTATUS.SelectedIndex = int.Parse(fields[17 + mac_count]);
+			this.NUD_DURATION_GTBID.Value = decimal.Parse(fields[18 + mac_count]);
+			this.NUD_TOGGLETIMES_GTBID.Value = decimal.Parse(fields[19 + mac_count]);
 		}
 
 		public void Parse_from_Device(string str)
 		{
-			string[] array = new string[5];
-			string[] array2 = str.Split(new char[]
+			string[] lines = new string[5];
+			string[] parts = str.Split(new char[]
 			{
 				'\n'
 			});
-			// If no line starts with "+GTBID:", array stays null and the Split below throws. Fewer
-			// than four lines after it throw an index error. ParseCmd reports both.
-			for (int i = 0; i < array2.Length; i++)
+			// If no line starts with "+GTBID:", lines holds only nulls and the Split below
+			// throws. Fewer than four lines after it throw an index error. ParseCmd reports both.
+			for (int i = 0; i < parts.Length; i++)
 			{
-				if (array2[i].StartsWith("+GTBID:"))
+				if (parts[i].StartsWith("+GTBID:"))
 				{
-					array[0] = array2[i];
-					array[1] = array2[i + 1];
-					array[2] = array2[i + 2];
-					array[3] = array2[i + 3];
-					array[4] = array2[i + 4];
+					lines[0] = parts[i];
+					lines[1] = parts[i + 1];
+					lines[2] = parts[i + 2];
+					lines[3] = parts[i + 3];
+					lines[4] = parts[i + 4];
 					break;
 				}
 			}
@@ -753,30 +750,30 @@ namespace RenteRa
 			// settings remain. Each line fills just its own Start..End range of MAC boxes.
 			for (int j = 0; j < 5; j++)
 			{
-				array2 = array[j].Split(new char[]
+				parts = lines[j].Split(new char[]
 				{
 					','
 				});
-				this.CHECK_ENABLE_GTBID.Checked = array2[3].Equals("1");
-				this.mask = Convert.ToUInt16(array2[5], 16);
+				this.CHECK_ENABLE_GTBID.Checked = parts[3].Equals("1");
+				this.mask = Convert.ToUInt16(parts[5], 16);
 				this.CHECKLB_MASK_GTBID.SetItemChecked(0, (this.mask & 2) == 2);
 				this.CHECKLB_MASK_GTBID.SetItemChecked(1, (this.mask & 8) == 8);
-				this.NUD_LOWVOL_GTBID.Value = decimal.Parse(array2[6]);
-				this.NUD_START_GTBID.Value = decimal.Parse(array2[8]);
-				this.NUD_END_GTBID.Value = decimal.Parse(array2[9]);
-				int num = 0;
+				this.NUD_LOWVOL_GTBID.Value = decimal.Parse(parts[6]);
+				this.NUD_START_GTBID.Value = decimal.Parse(parts[8]);
+				this.NUD_END_GTBID.Value = decimal.Parse(parts[9]);
+				int mac_count = 0;
 				for (int k = (int)this.NUD_START_GTBID.Value; k <= (int)this.NUD_END_GTBID.Value; k++)
 				{
-					this.list_box[k - 1].Text = array2[10 + num];
-					num++;
+					this.list_box[k - 1].Text = parts[10 + mac_count];
+					mac_count++;
 				}
-				this.CB_PUSH_GTBID.SelectedIndex = int.Parse(array2[10 + num]);
-				this.CB_MODE_GTBID.SelectedIndex = int.Parse(array2[11 + num]);
-				this.NUD_INTERVAL_GTBID.Value = decimal.Parse(array2[12 + num]);
-				this.CB_OUTPUTID_GTBID.Text = array2[16 + num];
-				this.CB_OUTPUTSTATUS.SelectedIndex = int.Parse(array2[17 + num]);
-				this.NUD_DURATION_GTBID.Value = decimal.Parse(array2[18 + num]);
-				this.NUD_TOGGLETIMES_GTBID.Value = decimal.Parse(array2[19 + num]);
+				this.CB_PUSH_GTBID.SelectedIndex = int.Parse(parts[10 + mac_count]);
+				this.CB_MODE_GTBID.SelectedIndex = int.Parse(parts[11 + mac_count]);
+				this.NUD_INTERVAL_GTBID.Value = decimal.Parse(parts[12 + mac_count]);
+				this.CB_OUTPUTID_GTBID.Text = parts[16 + mac_count];
+				this.CB_OUTPUTSTATUS.SelectedIndex = int.Parse(parts[17 + mac_count]);
+				this.NUD_DURATION_GTBID.Value = decimal.Parse(parts[18 + mac_count]);
+				this.NUD_TOGGLETIMES_GTBID.Value = decimal.Parse(parts[19 + mac_count]);
 			}
 			// Resets the range after a read, so the rebuilt command carries only MAC1. Both
 			// assignments fire CommandTextChanged.

@@ -284,30 +284,28 @@ namespace RenteRa
 
 		public override bool ParseCmd(string str)
 		{
-			bool result;
 			try
 			{
 				// Fields are found only by comma position, so a comma inside the user name,
 				// password or URL shifts every later field.
-				string[] array = str.Split(new char[]
+				string[] fields = str.Split(new char[]
 				{
 					','
 				});
-				this.NUD_RETRYTIMES_GTCFU.Value = decimal.Parse(array[2]);
-				this.NUD_TIMEOUT_GTCFU.Value = decimal.Parse(array[3]);
-				this.TB_SERVERUSERNAME_GTCFU.Text = array[5];
-				this.TB_SERVERPASSWORD_GTCFU.Text = array[6];
-				this.TB_SERVERURL_GTCFU.Text = array[7];
-				this.CB_CANCEL.SelectedIndex = int.Parse(array[8]);
-				this.CB_UPDATETYPE_GTCFU.SelectedIndex = int.Parse(array[9]);
-				result = true;
+				this.NUD_RETRYTIMES_GTCFU.Value = decimal.Parse(fields[2]);
+				this.NUD_TIMEOUT_GTCFU.Value = decimal.Parse(fields[3]);
+				this.TB_SERVERUSERNAME_GTCFU.Text = fields[5];
+				this.TB_SERVERPASSWORD_GTCFU.Text = fields[6];
+				this.TB_SERVERURL_GTCFU.Text = fields[7];
+				this.CB_CANCEL.SelectedIndex = int.Parse(fields[8]);
+				this.CB_UPDATETYPE_GTCFU.SelectedIndex = int.Parse(fields[9]);
+				return true;
 			}
 			catch (Exception ex)
 			{
 				Program.mainform.Throw_ParseException(ex.Message);
-				result = false;
+				return false;
 			}
-			return result;
 		}
 	}
 }

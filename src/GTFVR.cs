@@ -57,19 +57,19 @@ namespace RenteRa
                 // ItemCheck fires before the box changes, so the new state comes from NewValue.
                 // Entries get a "GT" prefix, "ACD" becoming "GTACD", and the Contains checks keep
                 // duplicates out.
-                ItemCheckEventArgs IN = (ItemCheckEventArgs)e;
-                if (IN.NewValue == CheckState.Checked)
+                ItemCheckEventArgs ie = (ItemCheckEventArgs)e;
+                if (ie.NewValue == CheckState.Checked)
                 {
-                    if (!Program.fvr_list.Contains("GT" + CHECKLB_COMMAND_GTFVR.Items[IN.Index].ToString()))
+                    if (!Program.fvr_list.Contains("GT" + CHECKLB_COMMAND_GTFVR.Items[ie.Index].ToString()))
                     {
-                        Program.fvr_list.Add("GT" + CHECKLB_COMMAND_GTFVR.Items[IN.Index].ToString());
+                        Program.fvr_list.Add("GT" + CHECKLB_COMMAND_GTFVR.Items[ie.Index].ToString());
                     }
                 }
                 else 
                 {
-                    if (Program.fvr_list.Contains("GT" + CHECKLB_COMMAND_GTFVR.Items[IN.Index].ToString()))
+                    if (Program.fvr_list.Contains("GT" + CHECKLB_COMMAND_GTFVR.Items[ie.Index].ToString()))
                     {
-                        Program.fvr_list.Remove("GT" + CHECKLB_COMMAND_GTFVR.Items[IN.Index].ToString());
+                        Program.fvr_list.Remove("GT" + CHECKLB_COMMAND_GTFVR.Items[ie.Index].ToString());
                     }
                 }
             }

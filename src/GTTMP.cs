@@ -10,17 +10,17 @@ namespace RenteRa
 			// These positions must match the order in GetCommandText, where field 0 is "AT+GTTMP="
 			// plus the password. A value outside a control's Minimum or Maximum throws, and
 			// ParseCmd reports it.
-			string[] array = commands[operate_index].Split(',');
-			CB_MODE_GTTMP.SelectedIndex = int.Parse(array[2]);
-			TB_SENSORID_GTTMP.Text = array[3];
-			NUD_LOWTEMPER_GTTMP.Value = decimal.Parse(array[6]);
-			NUD_HIGHTEMPER_GTTMP.Value = decimal.Parse(array[7]);
-			NUD_VALIDITY_GTTMP.Value = decimal.Parse(array[10]);
-			NUD_SENDINTERVAL_GTTMP.Value = decimal.Parse(array[11]);
-			CB_OUTPUTID_GTTMP.Text = array[14];
-			CB_OUTPUTSTATUS.SelectedIndex = int.Parse(array[15]);
-			NUD_DURATION_GTTMP.Value = decimal.Parse(array[16]);
-			NUD_TOGGLETIMES_GTTMP.Value = decimal.Parse(array[17]);
+			string[] fields = commands[operate_index].Split(',');
+			CB_MODE_GTTMP.SelectedIndex = int.Parse(fields[2]);
+			TB_SENSORID_GTTMP.Text = fields[3];
+			NUD_LOWTEMPER_GTTMP.Value = decimal.Parse(fields[6]);
+			NUD_HIGHTEMPER_GTTMP.Value = decimal.Parse(fields[7]);
+			NUD_VALIDITY_GTTMP.Value = decimal.Parse(fields[10]);
+			NUD_SENDINTERVAL_GTTMP.Value = decimal.Parse(fields[11]);
+			CB_OUTPUTID_GTTMP.Text = fields[14];
+			CB_OUTPUTSTATUS.SelectedIndex = int.Parse(fields[15]);
+			NUD_DURATION_GTTMP.Value = decimal.Parse(fields[16]);
+			NUD_TOGGLETIMES_GTTMP.Value = decimal.Parse(fields[17]);
 		}
 
 		private string[] commands = new string[4];
@@ -96,10 +96,6 @@ namespace RenteRa
 			if (CB_ALARMID_GTTMP.SelectedIndex >= 0)
 			{
 				commands[CB_ALARMID_GTTMP.SelectedIndex] = GetCommandText();
-			}
-			if (CB_ALARMID_GTTMP.SelectedIndex >= 0)
-			{
-				commands[CB_ALARMID_GTTMP.SelectedIndex] = GetCommandText();
 				command_text = "";
 				// Slots are always joined in order 0 to 3, separated by "|".
 				for (int i = 0; i < 4; i++)
@@ -151,19 +147,19 @@ namespace RenteRa
 
 		public void Parse_from_Device(string str)
 		{
-			string[] array = str.Split('\n');
-			for (int i = 0; i < array.Length; i++)
+			string[] parts = str.Split('\n');
+			for (int i = 0; i < parts.Length; i++)
 			{
-				if (array[i].Contains("+GTTMP:"))
+				if (parts[i].Contains("+GTTMP:"))
 				{
-					str = array[i];
+					str = parts[i];
 					break;
 				}
 			}
-			array = str.Split(',');
+			parts = str.Split(',');
 			for (int j = 0; j < 4; j++)
 			{
-				commands[j] = string.Format("AT+GTTMP={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$", Program.password, array[2 + 21 * j], array[3 + 21 * j], array[4 + 21 * j], "", "", array[7 + 21 * j], array[8 + 21 * j], "", "", array[11 + 21 * j], array[12 + 21 * j], "", "", array[15 + 21 * j], array[16 + 21 * j], array[17 + 21 * j], array[18 + 21 * j], "", "", "", "");
+				commands[j] = string.Format("AT+GTTMP={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},{17},{18},{19},{20},{21},FFFF$", Program.password, parts[2 + 21 * j], parts[3 + 21 * j], parts[4 + 21 * j], "", "", parts[7 + 21 * j], parts[8 + 21 * j], "", "", parts[11 + 21 * j], parts[12 + 21 * j], "", "", parts[15 + 21 * j], parts[16 + 21 * j], parts[17 + 21 * j], parts[18 + 21 * j], "", "", "", "");
 			}
 			UpdateUI(CB_ALARMID_GTTMP.SelectedIndex);
 			command_text = string.Join("|", commands);
